@@ -37,10 +37,10 @@ public class CharacterObject : MonoBehaviour
     }
     public virtual void OnTriggerEnter(Collider collision)
     {
-        var _usRuntime19data = collision.tag;
-        if (_usRuntime19data == "TerrainObject") terrainSpawner.SpawnTerrainObject();
-        else if (_usRuntime19data == "DangerObject") CharacterHitDangerObject();
-        else if (_usRuntime19data == "BonusObject")
+        var collisionTag = collision.tag;
+        if (collisionTag == "TerrainObject") terrainSpawner.SpawnTerrainObject();
+        else if (collisionTag == "DangerObject") CharacterHitDangerObject();
+        else if (collisionTag == "BonusObject")
         {
             Destroy(collision.gameObject);
             // The popup appears 3 units above and 5 units ahead of the character.
