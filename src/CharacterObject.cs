@@ -44,7 +44,7 @@ public class CharacterObject : MonoBehaviour
         {
             Destroy(collision.gameObject);
             // The popup appears 3 units above and 5 units ahead of the character.
-            var obj2 = (GameObject)GameObject.Instantiate(text_50points, myTransform.position + new Vector3((float)0, (float)3, (float)5), myTransform.rotation);
+            GameObject.Instantiate(text_50points, myTransform.position + new Vector3(0, 3, 5), myTransform.rotation);
             mainGame.PlayerCollectedABonusObject();
         }
     }
